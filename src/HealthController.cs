@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class HealthController: MonoBehaviour {
+	public float carHealth = 100;
+}
