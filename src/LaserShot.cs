@@ -18,10 +18,9 @@ public class LaserShot: MonoBehaviour {
 	public void setTheShotAndFire(float laserSpeed, Transform thisTarget)
 	{
 		transform.LookAt(thisTarget);
-		// Fetched here instead of using line, so firing works even before Start has assigned it.
-		LineRenderer LaserLine = GetComponent<LineRenderer>();
 		speed = laserSpeed;
-		LaserLine.enabled = true;
+		// Fetched here instead of using line, so firing works even before Start has assigned it.
+		GetComponent<LineRenderer>().enabled = true;
 		
 		 Shot();
 	}
